@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace RecordDrawing
 {
 	/// <summary>
@@ -49,7 +47,6 @@ namespace RecordDrawing
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MicroCourseRecordInfo()
 		{
 			this.StartRecordIndex = 0;

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 
 namespace RecordDrawing
 {
@@ -85,7 +84,6 @@ namespace RecordDrawing
 		/// <summary>
 		/// Nothing is initialised here; callers must fill every field they rely on.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SPRecord()
 		{
 		}
